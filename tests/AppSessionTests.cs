@@ -14,7 +14,7 @@ namespace Obsalin
       Assert.Equal("42", session.Code);
       Assert.Equal("Shop", session.Name);
       Assert.Same(cfg, session.Cfg);
-      Assert.Equal("", session.LastProcess + session.SearchKeyword + session.Category);
+      Assert.Equal(new[] { "", "", "" }, new[] { session.LastProcess, session.SearchKeyword, session.Category });
       Assert.Equal(1, session.Page);
       Assert.Equal(1, session.ScrollKe);
       Assert.Equal(10, session.TargetLimit);
@@ -23,7 +23,7 @@ namespace Obsalin
       session.Logs.Add(new Log());
       session.ListIds.Add("a");
       session.ListIdsStr.Add("b");
-      Assert.Single(session.Targets);
+      Assert.Equal(new[] { 1, 1, 1, 1, 1 }, new[] { session.Targets.Count, session.Results.Count, session.Logs.Count, session.ListIds.Count, session.ListIdsStr.Count });
 
       var results = new List<Lead> { new Lead() };
       var logs = new List<Log>();
